@@ -1,6 +1,5 @@
 using System;
 using System.Windows;
-using Microsoft.Web.WebView2.Core;
 
 namespace JalvoZo
 {
